@@ -1,0 +1,14 @@
+/*
+ * Carries one uploaded restaurant logo as IFormFile from a multipart form. [Required] rejects a
+ * missing file.
+ */
+using System.ComponentModel.DataAnnotations;
+using Microsoft.AspNetCore.Http;
+
+namespace telmeRex.DeliveryService.Client.Contracts.Requests.Restaurant.Admin;
+
+public class AdminRestaurantLogoRequest
+{
+    [Required]
+    public IFormFile File { get; set; } = null!;
+}
