@@ -6,6 +6,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
 using telmeRex.DeliveryService.Client.Enums;
 using telmeRex.DeliveryService.Client.Models;
+using telmeRex.Models.Promo.Common;
 
 namespace telmeRex.DeliveryService.Client.Contracts.Requests.Promo.Restaurant;
 
