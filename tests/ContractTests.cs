@@ -14,8 +14,7 @@ namespace telmeRex.DeliveryService.Client.Tests;
 
 public class ContractTests
 {
-    private static T RoundTrip<T>(T value, JsonSerializerOptions? options = null) =>
-        JsonSerializer.Deserialize<T>(JsonSerializer.Serialize(value, options), options)!;
+    private static T RoundTrip<T>(T value) => JsonSerializer.Deserialize<T>(JsonSerializer.Serialize(value))!;
 
     [Fact]
     public void PromoNeedsTypeDataAndBindsProductTypesAndPeriodMode()
