@@ -34,6 +34,9 @@ public class ContractTests
         var copy = (PromoTypeData)promo.TypeData.Clone();
         Assert.NotSame(promo.TypeData.Gifts[0], copy.Gifts[0]);
         Assert.Equal(("Cola", PortionSizeType.Liter), (copy.Gifts[0].Name, copy.Gifts[0].PortionSizeType));
+
+        var discountOnly = (PromoTypeData)new PromoTypeData { Discount = 10 }.Clone();
+        Assert.Equal((10, null), (discountOnly.Discount, discountOnly.Gifts));
     }
 
     [Fact]

@@ -4,6 +4,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace telmeRex.DeliveryService.Client.Models;
 
@@ -15,10 +16,10 @@ public class PromoConditionData : ICloneable
 
     public object Clone()
     {
-        // Categories is assigned, not copied, so the clone and the original share one list.
+        // Categories is copied, so editing the clone's list leaves the original's alone.
         return new PromoConditionData
         {
-            Categories = Categories,
+            Categories = Categories?.ToList()!,
             Quantity = Quantity,
             MinOrderSum = MinOrderSum
         };

@@ -18,12 +18,12 @@ public class PromoTypeData : ICloneable
         return new PromoTypeData
         {
             Discount = Discount,
-            Gifts = Gifts.Select(x => new PromoGift
+            Gifts = Gifts?.Select(x => new PromoGift
             {
                 Name = x.Name,
                 PortionSize = x.PortionSize,
                 PortionSizeType = x.PortionSizeType
-            }).ToList()
+            }).ToList()!
         };
     }
 }

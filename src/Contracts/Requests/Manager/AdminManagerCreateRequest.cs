@@ -14,14 +14,14 @@ public class AdminManagerCreateRequest
     public string? FirstName { get; set; }
 
     /// <summary>
-    /// Usernames are lowercased on assignment, so "Chef" and "chef" name the same login; assigning
-    /// null throws.
+    /// Usernames are lowercased on assignment, so "Chef" and "chef" name the same login; a null
+    /// value is kept for [Required] to reject.
     /// </summary>
     [Required]
     public string Username
     {
         get => _username;
-        set => _username = value.ToLower();
+        set => _username = value?.ToLower()!;
     }
 
     [Required]
@@ -36,8 +36,8 @@ public class AdminManagerCreateRequest
     {
         get => _restaurants ?? Array.Empty<Guid>();
         // Distinct is lazy, so the ids are deduplicated each time the sequence is enumerated;
-        // assigning null throws.
-        set => _restaurants = value.Distinct();
+        // a null value reads as empty.
+        set => _restaurants = value?.Distinct();
     }
 
     private IEnumerable<Guid>? _restaurants;

@@ -18,7 +18,7 @@ public class AdminManagerUpdateRequest
     public string Username
     {
         get => _username;
-        set => _username = value.ToLower();
+        set => _username = value?.ToLower()!;
     }
 
     [Required]
@@ -31,7 +31,7 @@ public class AdminManagerUpdateRequest
     public IEnumerable<Guid> Restaurants
     {
         get => _restaurants ?? Array.Empty<Guid>();
-        set => _restaurants = value.Distinct();
+        set => _restaurants = value?.Distinct();
     }
 
     private IEnumerable<Guid>? _restaurants;

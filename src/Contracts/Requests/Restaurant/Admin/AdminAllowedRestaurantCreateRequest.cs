@@ -19,16 +19,16 @@ public class AdminAllowedRestaurantCreateRequest
     {
         get => _restaurantsIds;
         // ToArray copies the distinct ids immediately: {x, x, y} is stored as {x, y}. A null value
-        // throws.
-        set => _restaurantsIds = value.Distinct()
-            .ToArray();
+        // is kept for [Required] to reject.
+        set => _restaurantsIds = value?.Distinct()
+            .ToArray()!;
     }
 
     [Required]
     public Guid[] OrganizationIds
     {
         get => _organizationIds;
-        set => _organizationIds = value.Distinct()
-            .ToArray();
+        set => _organizationIds = value?.Distinct()
+            .ToArray()!;
     }
 }

@@ -18,7 +18,7 @@ public class AdminAssignRestaurantManagerRequest
         // Returns an empty sequence rather than null until the setter has run.
         get => _restaurantIds ?? [];
         // Distinct is lazy, so duplicates are dropped on each enumeration: [a, b, a] yields a, b.
-        // A null value throws here.
-        set => _restaurantIds = value!.Distinct();
+        // A null value reads as empty, like an unset one.
+        set => _restaurantIds = value?.Distinct();
     }
 }

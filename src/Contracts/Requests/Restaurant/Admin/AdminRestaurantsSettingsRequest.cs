@@ -19,8 +19,8 @@ public class AdminRestaurantsSettingsRequest
         // and [Required] then rejects it.
         get => _restaurantIds;
         // Distinct runs lazily over the given sequence, so [a, a, b] enumerates as a, b. A null
-        // value throws here.
-        set => _restaurantIds = value!.Distinct();
+        // value is kept for [Required] to reject.
+        set => _restaurantIds = value?.Distinct();
     }
 
     public RestaurantSettings? Settings { get; init; }
